@@ -1,0 +1,364 @@
+namespace NorneTix
+{
+    using System;
+    using System.Collections;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Runtime.CompilerServices;
+    
+    
+    [ComImport()]
+    [Guid("B2324712-A383-40FC-949C-05388DC58E30")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [ComConversionLoss()]
+    public interface _CImport
+    {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030014)]
+        bool GetNextVectorExt(
+            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string VcID, 
+            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string VcName, 
+            [In, Out] ref int vcType, 
+            [In, Out] ref int vcNrOfSections, 
+            [In, Out] ref Array vcNrOfPnts, 
+            [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(DraberioMapLibrary3.TPointDouble))] ref Array vcPnts, 
+            [In, Out] ref double vcFilePosition, 
+            [In, Out] ref DraberioMapLibrary3.TRectDouble vcExtent);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803000C)]
+        void set_MPLExtent([In, Out] ref DraberioMapLibrary3.TRectSingle p0);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803000C)]
+        DraberioMapLibrary3.TRectSingle get_MPLExtent();
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030015)]
+        bool FileClose();
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030016)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object FileConvert([In, Out, MarshalAs(UnmanagedType.BStr)] ref string FileOut);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030017)]
+        bool FileOpen([In, MarshalAs(UnmanagedType.BStr)] string Filename);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030018)]
+        bool GetAttributeValues(
+            [In] int Index, [In, Out] ref int NrOfRecords, 
+            [In, Out] ref Array RecordValues, 
+            [In, Optional, DefaultParameterValue(vcSelectOpion.vc_Unique)] vcSelectOpion SelectOption);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030019)]
+        bool GetNextVector(
+            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string VcID, 
+            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string VcName, 
+            [In, Out] ref int vcType, 
+            [In, Out] ref int vcNrOfSections, 
+            [In, Out] ref Array vcNrOfPnts, 
+            [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(DraberioMapLibrary3.TPointDouble))] ref Array vcPnts, 
+            [In, Out] ref double vcFilePosition);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x68030006)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_AttributeField([In, Out] ref short Index);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003001C)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetLastErrorMessage();
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("E01C5539-66DC-42AE-92FA-C5026CADDD1C")]
+    public interface _CLayers
+    {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030015)]
+        bool MoveTo([In] int FromIndex, [In] int ToIndex);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030016)]
+        bool MoveDown([In] int Index);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030017)]
+        bool MoveUp([In] int Index);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003001B)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        DraberioMapLibrary3.ILayer Add(
+            [In, MarshalAs(UnmanagedType.BStr)] string File, 
+            [Optional, In, Out, MarshalAs(UnmanagedType.BStr)] ref string sKey);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003001C)]
+        bool Remove([In, MarshalAs(UnmanagedType.Struct)] object vKey);
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("6BF5D298-AE92-4061-82F2-00FC289DDDEC")]
+    public interface _CLegends : IEnumerable
+    {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030006)]
+        void Add(
+            [In, Out, MarshalAs(UnmanagedType.Interface)] ref CLegend newLegend, 
+            [Optional, In, Out, MarshalAs(UnmanagedType.BStr)] ref string sKey);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030007)]
+        void Remove([In] int Index);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Custo" +
+            "mMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        new IEnumerator GetEnumerator();
+    }
+
+    [ComImport()]
+    [Guid("469F7222-4EF0-44E5-B534-2F8CD5343E1D")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Valid")]
+    public interface _CMap
+    {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803001F)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CSelections get_Selections();
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803001F)]
+        void set_Selections([In, Out, MarshalAs(UnmanagedType.Interface)] ref CSelections p0);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803001E)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CDataSets get_DataSets();
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803001E)]
+        void set_DataSets([In, Out, MarshalAs(UnmanagedType.Interface)] ref CDataSets p0);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803001A)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CLegends get_Legends();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803001A)]
+        void set_Legends([In, Out, MarshalAs(UnmanagedType.Interface)] ref CLegends p0);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003002B)]
+        int LoadMap([In, MarshalAs(UnmanagedType.BStr)] string newFilename);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003002C)]
+        bool SaveMap([In, MarshalAs(UnmanagedType.BStr)] string Filename);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003002D)]
+        bool PrintMap(
+            [In] int hDC, [In, Out] ref double xMin, 
+            [In, Out] ref double yMin, [In, Out] ref double xMax, 
+            [In, Out] ref double yMax, [In, Out] ref double vpLeft, 
+            [In, Out] ref double vpTop, [In, Out] ref double vpWidth, 
+            [In, Out] ref double vpHeight);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003002E)]
+        bool DrawMap([Optional, DefaultParameterValue(1), In, Out] ref int StartLayer, [Optional, In, Out] ref int EndLayer);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803000B)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CLayers get_Layers();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803000B)]
+        void set_Layers([In, Out, MarshalAs(UnmanagedType.Interface)] ref CLayers p0);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030030)]
+        void Rebox();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030031)]
+        void ClearSelection();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030032)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CSelection SelectByID(
+            [In, MarshalAs(UnmanagedType.BStr)] string ID, 
+            [In] int LayerIndex, [In] bool AddToCollection, 
+            [In] bool DrawInvertSelect);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030033)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        CSelection SelectByPoint(
+            [In] double x, [In] double y, [In] bool ByID, 
+            [In] int Shift, [In, Out] ref int LayerIndex, 
+            [In] bool AddToCollection, 
+            [In] bool DrawInvertSelect);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030034)]
+        int SelectByPointExt([In] double x, [In] double y, [In, Out] ref int LayerIndex);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030035)]
+        bool SelectionInvert();
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030036)]
+        int LoadDataByValue(
+            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string LayerFile, 
+            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object VcID, 
+            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object VcData, 
+            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object vLimits, 
+            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object vLabels, 
+            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object vColors);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030037)]
+        bool LoadDataByValueExt(
+            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Layer, 
+            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object VectorID, 
+            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object VectorData, 
+            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object RangeLimits, 
+            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object RangeLabels, 
+            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object RangeColors, 
+            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object NullData);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030038)]
+        int LoadData(
+            [In, MarshalAs(UnmanagedType.BStr)] string DataFile, 
+            [Optional, DefaultParameterValue(""), In, Out, MarshalAs(UnmanagedType.BStr)] ref string LayerFile);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003004A)]
+        bool GetCellInfo(
+            [In] double x, [In] double y, [In, Out] ref int LayerIndex, 
+            [In, Out] ref int TileIndex, [In, Out] ref int VectorIndex, 
+            [In, Out] ref int col, [In, Out] ref int row, 
+            [In, Out] ref double Value);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003005E)]
+        bool Redraw([Optional, DefaultParameterValue(true), In] bool Cls);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030071)]
+        bool DrawMapLayers(
+            [In, Out, MarshalAs(UnmanagedType.Interface)] ref CDisplay Display, 
+            [In, Out] ref int StartLayer, [In, Out] ref int EndLayer, 
+            [In, Out] ref bool Printing, [In, Out] ref bool KeepOverlaps, 
+            [In, Out] ref int BlitDC);
+    }
+    
+    [ComImport()]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [Guid("0B0B4EBF-9A66-47D0-B0E9-2C1F757799D6")]
+    public interface _CProjection
+    {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x68030001)]
+        void set_InputProjection([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x68030001)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_InputProjection();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x68030000)]
+        void set_OutputProjection([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x68030000)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_OutputProjection();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030002)]
+        bool Reproject(
+            [In] int nPoints, 
+            [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(DraberioMapLibrary3.TPointDouble))] ref Array Points);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030003)]
+        bool ReprojectXY([In] int nPoints, [In, Out] ref Array x, [In, Out] ref Array y);
+    }
+    
+    [ComImport()]
+    [Guid("E8F7EB37-0792-49BA-BAB5-061679EA0E08")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface _CSelection
+    {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60030009)]
+        bool GetPoints(
+            [In, Out] ref int NrOfSections, 
+            [In, Out] ref Array Sections, 
+            [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(DraberioMapLibrary3.TPointDouble))] ref Array Pnts);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003000A)]
+        bool GetDataValue([In, Out, MarshalAs(UnmanagedType.Struct)] ref object DataValue, [Optional, DefaultParameterValue(-1), In] int iSeries);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003000B)]
+        bool GetDataHistory([In, Out, MarshalAs(UnmanagedType.Struct)] ref object HistoryData, [Optional, DefaultParameterValue(-1), In] int iSeries);
+
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003000C)]
+        bool GetDataQuery([In, Out] ref Array QueryField, [In, Out] ref Array QueryData);
+    }
+}
