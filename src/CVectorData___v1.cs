@@ -12,7 +12,7 @@ namespace NorneTix
   {
     
     [DispId(1745027117)]
-    DemisMapLibrary3.CDataProperties Properties
+    DraberioMapLibrary3.CDataProperties Properties
     {
       [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
       [return: MarshalAs(UnmanagedType.Interface)]

@@ -300,41 +300,6 @@ namespace NorneTix
     }
     
     [ComImport()]
-    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-    [Guid("0B0B4EBF-9A66-47D0-B0E9-2C1F757799D6")]
-    public interface _CProjection
-    {
-        
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x68030001)]
-        void set_InputProjection([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
-        
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x68030001)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string get_InputProjection();
-        
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x68030000)]
-        void set_OutputProjection([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
-        
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x68030000)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string get_OutputProjection();
-        
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x60030002)]
-        bool Reproject(
-            [In] int nPoints, 
-            [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(DraberioMapLibrary3.TPointDouble))] ref Array Points);
-        
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x60030003)]
-        bool ReprojectXY([In] int nPoints, [In, Out] ref Array x, [In, Out] ref Array y);
-    }
-    
-    [ComImport()]
     [Guid("E8F7EB37-0792-49BA-BAB5-061679EA0E08")]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _CSelection

@@ -1,6 +1,6 @@
 namespace NorneTix
 {
-    using DemisMapLibrary3;
+    using DraberioMapLibrary3;
     using System;
     using System.Collections;
     using System.Reflection;

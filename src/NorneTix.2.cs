@@ -217,6 +217,10 @@ namespace NorneTix
     [Guid("32A0A8C1-728D-4CE3-83E5-80CE8D57A334")]
 	public class CImportClass : _CImport, CImport, __CImport_Event
 	{
+		public virtual extern event __CImport_ImportStatusEventHandler ImportStatus;
+
+		public virtual extern event __CImport_ImportErrorEventHandler ImportError;
+
 		[DispId(1610809364)]
         public extern virtual bool GetNextVectorExt([In, Out, MarshalAs(UnmanagedType.BStr)] ref string VcID, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string VcName, [In, Out] ref int vcType, [In, Out] ref int vcNrOfSections, [In, Out] ref Array vcNrOfPnts, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_RECORD, SafeArrayUserDefinedSubType = typeof(DraberioMapLibrary3.TPointDouble))] ref Array vcPnts, [In, Out] ref double vcFilePosition, [In, Out] ref DraberioMapLibrary3.TRectDouble vcExtent);
 

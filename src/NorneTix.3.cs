@@ -9,6 +9,11 @@ namespace NorneTix
     [Guid("0CD55109-3E7C-4D9D-8CBD-A4918341336A"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("NorneTix.__CLayers\0\0"), ComImport]
     public class CLayersClass : _CLayers, CLayers, __CLayers_Event, DraberioMapLibrary3._ILayerLegend, DraberioMapLibrary3._ILayers, DraberioMapLibrary3._ILayer
     {
+        public virtual extern event __CLayers_AddedEventHandler Added;
+        public virtual extern event __CLayers_BeforeRemoveEventHandler BeforeRemove;
+        public virtual extern event __CLayers_RemovedEventHandler Removed;
+        public virtual extern event __CLayers_FileNotFoundEventHandler FileNotFound;
+        public virtual extern event __CLayers_ReOrderedEventHandler ReOrdered;
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030015)]
         public virtual extern bool MoveTo([In] int FromIndex, [In] int ToIndex);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030016)]

@@ -18,64 +18,6 @@ namespace NorneTix
         void Clear();
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("932036D1-4F8E-498F-B173-DC279F58DA9C")]
-    public interface _CVectorData
-    {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030031)]
-        void Reclassify();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030032)]
-        void GetDataSeries([In, Out, MarshalAs(UnmanagedType.Struct)] ref object Data, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object IDsMapped, [In, Out] ref Array DataClassified);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030033)]
-        void SetDataClassified([In, Out] ref Array DataClassified);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030034)]
-        void ClearDataClassified();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030035)]
-        bool SetDataSeriesByFunction([In] int iSeries1, [In] int iSeries2, [In, MarshalAs(UnmanagedType.Struct)] object ApplyFunction);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030036)]
-        bool OpenDataByName([In, Optional, MarshalAs(UnmanagedType.BStr)] string LegendFile);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030037)]
-        bool OpenDataByID([In, Optional, MarshalAs(UnmanagedType.BStr)] string LegendFile);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030038)]
-        bool OpenDataByIDValue([In, Optional, MarshalAs(UnmanagedType.BStr)] string LegendFile);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809402)]
-        bool OpenDataByIndex([In] int MaxIndex, [In, Optional, MarshalAs(UnmanagedType.BStr)] string LegendFile);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003003b)]
-        bool OpenDataByValue([In, Out, MarshalAs(UnmanagedType.Struct)] ref object VcID, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object VcData, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object vLimits, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object vLabels, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object vColors);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003003c)]
-        bool OpenDataByFile([In, MarshalAs(UnmanagedType.BStr)] string DataFile, [In, Optional, MarshalAs(UnmanagedType.BStr)] string LegendFile);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003003e)]
-        void ResetClassification([In, Out, Optional] ref bool MinMax, [In, Out, Optional] ref bool Method, [In, Out, Optional] ref bool Format);
-        
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001f), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string get_parameters([In] int Index);
-        
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001f), SpecialName]
-        void set_parameters([In] int Index, [In, MarshalAs(UnmanagedType.BStr)] string p1);
-
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001e), SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        string get_Locations([In] int Index);
-        
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001e), SpecialName]
-        void set_Locations([In] int Index, [In, MarshalAs(UnmanagedType.BStr)] string p1);
-        
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030060)]
-        bool SetDataIndexed([In, Out] ref Array VcID, [In, Out] ref Array VcData);
-        
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030061)]
-        Array GetIndex();
-        
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030062)]
-        bool SetIndex([In, Out] ref Array VcID);
-        
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030063)]
-        bool SetData([In, Out] ref Array VcData);
-        
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030084)]
-        bool GetDataQuery([In] int iLocation, [In] int iTimeStep, [In, Out] ref Array QueryField, [In, Out] ref Array QueryData);
-    }
-
     [ComImport, TypeLibType((short) 0x10d0), Guid("A05DB18B-0713-43DD-8216-E299CE67BD55")]
     public interface _CVectorLayer
     {
@@ -118,4 +60,55 @@ namespace NorneTix
 
     [ComVisible(false)]
     public delegate void __CLayers_ReOrderedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void __CImport_ImportStatusEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string msgOperation, [In, Out] ref short percComplete, [In, Out] ref bool Cancel);
+
+    [ComVisible(false)]
+    public delegate void __CImport_ImportErrorEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string msgOperation, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string msgError, [In, Out] ref VBA.VbMsgBoxResult usrAction);
+
+    [ComEventInterface(typeof(__CImport), typeof(__CImport_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    public interface __CImport_Event
+    {
+        event __CImport_ImportStatusEventHandler ImportStatus;
+        event __CImport_ImportErrorEventHandler ImportError;
+    }
+
+    // No file gives the GUID of __CLayers; this one was generated for it.
+    [ComImport, TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("AFFCBC49-5453-4677-969D-900235CCFEF8")]
+    public interface __CLayers
+    {
+        [PreserveSig, MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        void Added([In, MarshalAs(UnmanagedType.BStr)] string File, [In, MarshalAs(UnmanagedType.BStr)] string Key);
+        [PreserveSig, MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        void BeforeRemove([In, MarshalAs(UnmanagedType.Interface)] ILayer Layer, [In, MarshalAs(UnmanagedType.BStr)] string File, [In, MarshalAs(UnmanagedType.BStr)] string Key);
+        [PreserveSig, MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+        void Removed([In, MarshalAs(UnmanagedType.BStr)] string File, [In, MarshalAs(UnmanagedType.BStr)] string Key);
+        [PreserveSig, MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        void FileNotFound([In, MarshalAs(UnmanagedType.BStr)] string Filename, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string newFilename);
+        [PreserveSig, MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+        void ReOrdered();
+    }
+
+    [ComVisible(false)]
+    public delegate void __CLayers_AddedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string File, [In, MarshalAs(UnmanagedType.BStr)] string Key);
+
+    [ComVisible(false)]
+    public delegate void __CLayers_BeforeRemoveEventHandler([In, MarshalAs(UnmanagedType.Interface)] ILayer Layer, [In, MarshalAs(UnmanagedType.BStr)] string File, [In, MarshalAs(UnmanagedType.BStr)] string Key);
+
+    [ComVisible(false)]
+    public delegate void __CLayers_RemovedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string File, [In, MarshalAs(UnmanagedType.BStr)] string Key);
+
+    [ComVisible(false)]
+    public delegate void __CLayers_FileNotFoundEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Filename, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string newFilename);
+
+    [ComEventInterface(typeof(__CLayers), typeof(__CLayers_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    public interface __CLayers_Event
+    {
+        event __CLayers_AddedEventHandler Added;
+        event __CLayers_BeforeRemoveEventHandler BeforeRemove;
+        event __CLayers_RemovedEventHandler Removed;
+        event __CLayers_FileNotFoundEventHandler FileNotFound;
+        event __CLayers_ReOrderedEventHandler ReOrdered;
+    }
 }
