@@ -156,6 +156,24 @@ namespace NorneTix
 
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int aCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < aCount; i++)
+                        m_ConnectionPoint.Unadvise(((__CLayers_SinkHelper)m_aEventSinkHelpers[i]).m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
     }

@@ -1542,11 +1542,29 @@ namespace NorneTix
         #region IDisposable Members
 
         /// <summary>
-        /// Calls only GC.SuppressFinalize. The connection point and helper list are left as they
-        /// are, so open connections end only through the remove accessors.
+        /// Unadvises every listed helper and releases the connection point, then suppresses
+        /// finalization. A failure here is ignored, as cleanup must not throw.
         /// </summary>
         public void Dispose()
         {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int aCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < aCount; i++)
+                        m_ConnectionPoint.Unadvise(((__CMap_SinkHelper)m_aEventSinkHelpers[i]).m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
         #endregion

@@ -112,7 +112,7 @@ public class EventProviderTests
     }
 
     [Fact]
-    public void DisposeUnadvisesEveryImportHandler()
+    public void DisposeUnadvisesEveryHandler()
     {
         var source = SourceFor<__CImport_Event>();
         var import = Provider<__CImport_Event>(source);
@@ -120,5 +120,18 @@ public class EventProviderTests
         import.ImportError += (ref string msgOperation, ref string msgError, ref VBA.VbMsgBoxResult usrAction) => { };
         ((IDisposable)import).Dispose();
         Assert.Empty(source.Sinks);
+
+        var mapSource = SourceFor<__CMap_Event>();
+        var map = Provider<__CMap_Event>(mapSource);
+        map.MapDrawBegin += (int hDC, ref bool Cancel, ref bool Printing) => { };
+        map.LayerAdded += () => { };
+        ((IDisposable)map).Dispose();
+        Assert.Empty(mapSource.Sinks);
+
+        var layersSource = SourceFor<__CLayers_Event>();
+        var layers = Provider<__CLayers_Event>(layersSource);
+        layers.ReOrdered += () => { };
+        ((IDisposable)layers).Dispose();
+        Assert.Empty(layersSource.Sinks);
     }
 }
