@@ -1,0 +1,21 @@
+namespace NorneTix
+{
+    using DraberioMapLibrary3;
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [Guid("7A8EF3F5-0509-4222-98A4-F18BC6210BD5"), TypeLibType((short) 4304)]
+    [ComImport]
+    public interface _CImageLayer
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030026)]
+        int LoadHeader();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803001a)]
+        TRectDouble get_TilesFullExtent([In] int Index);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030027)]
+        bool SaveDefaults();
+    }
+}

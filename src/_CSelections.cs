@@ -1,0 +1,20 @@
+namespace NorneTix
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Resources;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using DraberioMapLibrary3;
+
+    [ComImport, Guid("41E8899F-25DD-4C8E-B195-86483E69414A"), TypeLibType((short) 0x10d0)]
+    public interface _CSelections
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)]
+        void Add([In, Out, MarshalAs(UnmanagedType.Interface)] ref CSelection NewSelection, [In, Out, Optional, MarshalAs(UnmanagedType.BStr)] ref string sKey);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)]
+        void Remove([In, Out, MarshalAs(UnmanagedType.Struct)] ref object vntIndexKey);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030006)]
+        void Clear();
+    }
+}

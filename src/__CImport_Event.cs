@@ -1,0 +1,22 @@
+namespace NorneTix
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Resources;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using DraberioMapLibrary3;
+
+    [ComVisible(false)]
+    public delegate void __CImport_ImportStatusEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string msgOperation, [In, Out] ref short percComplete, [In, Out] ref bool Cancel);
+
+    [ComVisible(false)]
+    public delegate void __CImport_ImportErrorEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string msgOperation, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string msgError, [In, Out] ref VBA.VbMsgBoxResult usrAction);
+
+    [ComEventInterface(typeof(__CImport), typeof(__CImport_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    public interface __CImport_Event
+    {
+        event __CImport_ImportStatusEventHandler ImportStatus;
+        event __CImport_ImportErrorEventHandler ImportError;
+    }
+}
