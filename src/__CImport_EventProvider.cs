@@ -43,7 +43,7 @@ namespace NorneTix
             // Asks the container for the connection point of the event interface that guid
             // identifies.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             // Init replaces the list, so it is only reached when no connection point is held.
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -59,11 +59,11 @@ namespace NorneTix
                     this.Init();
                 }
                 __CImport_SinkHelper helper = new __CImport_SinkHelper();
-                int num2 = 0;
+                int cookie = 0;
                 // Advise runs before the helper is listed, so if it throws, nothing is recorded.
                 // The cookie it returns is what Unadvise needs later.
-                this.m_ConnectionPoint.Advise(helper, out num2);
-                helper.m_dwCookie = num2;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_ImportStatusDelegate = handler;
                 // Each helper carries only one delegate and leaves the other null. The remove
                 // methods rely on that null check.
@@ -136,9 +136,9 @@ namespace NorneTix
                     this.Init();
                 }
                 __CImport_SinkHelper helper = new __CImport_SinkHelper();
-                int num2 = 0;
-                this.m_ConnectionPoint.Advise(helper, out num2);
-                helper.m_dwCookie = num2;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_ImportErrorDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
