@@ -6,7 +6,7 @@ namespace NorneTix
 	// No file gives the GUID of the coclass CVectorData; this one was generated for it.
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.GuidAttribute("B2C69D45-E8BE-45AD-9272-58EEB5193464")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)(2))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class CVectorDataClass : _CVectorData, CVectorData
 	{

@@ -7,7 +7,7 @@ namespace NorneTix
   
   [Guid("84794F1F-C0D8-43D4-934F-8C740E2EA83D")]
   [ComImport()]
-  [TypeLibType(((short)(16)))]
+  [TypeLibType(TypeLibTypeFlags.FHidden)]
   public interface CVectorData___v1
   {
     

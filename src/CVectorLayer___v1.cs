@@ -7,7 +7,7 @@ namespace NorneTix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("F75B3FF8-99B8-45BD-BA99-7BC432EB7601"), TypeLibType((short) 0x10)]
+    [Guid("F75B3FF8-99B8-45BD-BA99-7BC432EB7601"), TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface CVectorLayer___v1
     {

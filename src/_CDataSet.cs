@@ -7,7 +7,7 @@ namespace NorneTix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("8A673FE1-50F6-4662-A0D3-5F07784F7AAE"), TypeLibType((short) 4304)]
+    [Guid("8A673FE1-50F6-4662-A0D3-5F07784F7AAE"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _CDataSet
     {

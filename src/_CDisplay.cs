@@ -7,7 +7,7 @@ namespace NorneTix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("4097DA37-A0AE-48F4-8EC5-817AB7A00B45"), TypeLibType((short) 4304), DefaultMember("Valid")]
+    [Guid("4097DA37-A0AE-48F4-8EC5-817AB7A00B45"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), DefaultMember("Valid")]
     [ComImport]
     public interface _CDisplay
     {

@@ -7,7 +7,7 @@ namespace NorneTix
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("7A8EF3F5-0509-4222-98A4-F18BC6210BD5"), TypeLibType((short) 4304)]
+    [Guid("7A8EF3F5-0509-4222-98A4-F18BC6210BD5"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _CImageLayer
     {

@@ -4,7 +4,7 @@ namespace NorneTix
 {
 	/// TypeLibrary Exported From Project: NorneTix, Version: 1.6.0
 	[System.Runtime.InteropServices.ComImport()]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.GuidAttribute("116A8F0F-743F-4EEB-AFE0-4A17D44A4242")]
 	public interface _CProjection
 	{
@@ -42,7 +42,7 @@ namespace NorneTix
 	/// TypeLibrary Exported From Project: NorneTix, Version: 1.6.0
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.GuidAttribute("E1A568A8-130C-4563-87AD-F5B1E007C2EA")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)(2))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class CProjectionClass : _CProjection, CProjection
 	{

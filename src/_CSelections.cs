@@ -7,7 +7,7 @@ namespace NorneTix
     using System.Runtime.InteropServices;
     using DraberioMapLibrary3;
 
-    [ComImport, Guid("41E8899F-25DD-4C8E-B195-86483E69414A"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("41E8899F-25DD-4C8E-B195-86483E69414A"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _CSelections
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)]

@@ -5,7 +5,7 @@ namespace NorneTix
 	/// TypeLibrary Exported From Project: NorneTix, Version: 1.6.0
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.GuidAttribute("2B9A0428-A361-4C96-8FC1-4BC8C01FA501")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	public interface _CVectorData
 	{
 		[System.Runtime.InteropServices.DispIdAttribute(1745027117)]

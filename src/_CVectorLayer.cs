@@ -7,7 +7,7 @@ namespace NorneTix
     using System.Runtime.InteropServices;
     using DraberioMapLibrary3;
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("A05DB18B-0713-43DD-8216-E299CE67BD55")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("A05DB18B-0713-43DD-8216-E299CE67BD55")]
     public interface _CVectorLayer
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803004b), SpecialName]

@@ -7,7 +7,7 @@ namespace NorneTix
     using System.Runtime.InteropServices;
     using DraberioMapLibrary3;
 
-    [ComImport, TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("966D95B1-9A26-45DB-9454-234B32734818")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("966D95B1-9A26-45DB-9454-234B32734818")]
     public interface __CImport
     {
         [PreserveSig, MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

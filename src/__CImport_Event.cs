@@ -13,7 +13,7 @@ namespace NorneTix
     [ComVisible(false)]
     public delegate void __CImport_ImportErrorEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string msgOperation, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string msgError, [In, Out] ref VBA.VbMsgBoxResult usrAction);
 
-    [ComEventInterface(typeof(__CImport), typeof(__CImport_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    [ComEventInterface(typeof(__CImport), typeof(__CImport_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface __CImport_Event
     {
         event __CImport_ImportStatusEventHandler ImportStatus;

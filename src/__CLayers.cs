@@ -8,7 +8,7 @@ namespace NorneTix
     using DraberioMapLibrary3;
 
     // No file gives the GUID of __CLayers; this one was generated for it.
-    [ComImport, TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("AFFCBC49-5453-4677-969D-900235CCFEF8")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("AFFCBC49-5453-4677-969D-900235CCFEF8")]
     public interface __CLayers
     {
         [PreserveSig, MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

@@ -22,7 +22,7 @@ namespace NorneTix
     [ComVisible(false)]
     public delegate void __CLayers_FileNotFoundEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Filename, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string newFilename);
 
-    [ComEventInterface(typeof(__CLayers), typeof(__CLayers_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    [ComEventInterface(typeof(__CLayers), typeof(__CLayers_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface __CLayers_Event
     {
         event __CLayers_AddedEventHandler Added;

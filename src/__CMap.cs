@@ -5,8 +5,8 @@ namespace NorneTix
 {
     [ComImport]
     [Guid("F65E6817-F570-45A0-BEAE-57A5DF7C2D81")]
-    [TypeLibType((short) 0x1090)]
-    [InterfaceType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __CMap
     {
         [DispId(1)]

@@ -69,7 +69,7 @@ namespace NorneTix
     [ComVisible(false)]
     public delegate void __CMap_LayerDataFileNotFoundEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Filename, [Out, MarshalAs(UnmanagedType.BStr), In] ref string newFilename, [Out, In] ref bool CancelAll);
 
-    [ComEventInterface(typeof(__CMap), typeof(__CMap_EventProvider)), ComVisible(false), TypeLibType((short) 16)]
+    [ComEventInterface(typeof(__CMap), typeof(__CMap_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface __CMap_Event
     {
         event __CMap_MapDrawBeginEventHandler MapDrawBegin;
