@@ -72,7 +72,7 @@ namespace NorneTix
         /// Each handler added here gets its own COM connection. Adding the same delegate twice
         /// creates two helpers with two cookies, and each one needs its own remove.
         /// </summary>
-        public new event __CMap_MapDrawBeginEventHandler MapDrawBegin
+        public event __CMap_MapDrawBeginEventHandler MapDrawBegin
         {
             // Advise runs before the helper is appended to the list. If Advise throws, the helper
             // is never listed and remove cannot find it, while a connection point opened by Init
@@ -184,7 +184,7 @@ namespace NorneTix
         /// Follows the same pattern as MapDrawBegin with its own helper field. A MapDrawFinished
         /// handler and a MapDrawBegin handler share the connection point but hold separate cookies.
         /// </summary>
-        public new event __CMap_MapDrawFinishedEventHandler MapDrawFinished
+        public event __CMap_MapDrawFinishedEventHandler MapDrawFinished
         {
             add
             {
@@ -255,7 +255,7 @@ namespace NorneTix
         /// Adding here creates a separate COM connection on the same connection point that serves
         /// the map drawing events.
         /// </summary>
-        public new event __CMap_LayerDrawBeginEventHandler LayerDrawBegin
+        public event __CMap_LayerDrawBeginEventHandler LayerDrawBegin
         {
             add
             {
@@ -323,7 +323,7 @@ namespace NorneTix
         /// Each add and remove here acts on one helper and one cookie; the other listed helpers are
         /// not touched.
         /// </summary>
-        public new event __CMap_LayerDrawFinishedEventHandler LayerDrawFinished
+        public event __CMap_LayerDrawFinishedEventHandler LayerDrawFinished
         {
             add
             {
@@ -391,7 +391,7 @@ namespace NorneTix
         /// Adding here takes the same instance lock as every other event accessor, so it waits
         /// while any add or remove is in progress.
         /// </summary>
-        public new event __CMap_LayerDrawTileBeginEventHandler LayerDrawTileBegin
+        public event __CMap_LayerDrawTileBeginEventHandler LayerDrawTileBegin
         {
             add
             {
@@ -455,7 +455,7 @@ namespace NorneTix
         /// <summary>
         /// Same add and remove pattern, keyed on the LayerDrawTileFinished field of each helper.
         /// </summary>
-        public new event __CMap_LayerDrawTileFinishedEventHandler LayerDrawTileFinished
+        public event __CMap_LayerDrawTileFinishedEventHandler LayerDrawTileFinished
         {
             add
             {
@@ -519,7 +519,7 @@ namespace NorneTix
         /// Handlers for LayerLoadStart each get their own helper and cookie, like every other event
         /// here.
         /// </summary>
-        public new event __CMap_LayerLoadStartEventHandler LayerLoadStart
+        public event __CMap_LayerLoadStartEventHandler LayerLoadStart
         {
             add
             {
@@ -584,7 +584,7 @@ namespace NorneTix
         /// Same pattern again; a LayerLoadProgress handler shares the connection point with every
         /// other event's handlers.
         /// </summary>
-        public new event __CMap_LayerLoadProgressEventHandler LayerLoadProgress
+        public event __CMap_LayerLoadProgressEventHandler LayerLoadProgress
         {
             add
             {
@@ -650,7 +650,7 @@ namespace NorneTix
         /// Handlers for LayerLoadFinish are connected and disconnected one helper at a time, under
         /// the shared lock.
         /// </summary>
-        public new event __CMap_LayerLoadFinishEventHandler LayerLoadFinish
+        public event __CMap_LayerLoadFinishEventHandler LayerLoadFinish
         {
             add
             {
@@ -715,7 +715,7 @@ namespace NorneTix
         /// MapSettingsApply uses the same helper-per-handler scheme as the drawing and loading
         /// events.
         /// </summary>
-        public new event __CMap_MapSettingsApplyEventHandler MapSettingsApply
+        public event __CMap_MapSettingsApplyEventHandler MapSettingsApply
         {
             add
             {
@@ -780,7 +780,7 @@ namespace NorneTix
         /// <summary>
         /// MapSettingsOK handlers each hold their own connection on the shared connection point.
         /// </summary>
-        public new event __CMap_MapSettingsOKEventHandler MapSettingsOK
+        public event __CMap_MapSettingsOKEventHandler MapSettingsOK
         {
             add
             {
@@ -842,7 +842,7 @@ namespace NorneTix
         /// <summary>
         /// MapSettingsCancel follows the same add and remove pattern as the other settings events.
         /// </summary>
-        public new event __CMap_MapSettingsCancelEventHandler MapSettingsCancel
+        public event __CMap_MapSettingsCancelEventHandler MapSettingsCancel
         {
             add
             {
@@ -906,7 +906,7 @@ namespace NorneTix
         /// <summary>
         /// VectorSelectionBegin handlers are each advised with their own helper and cookie.
         /// </summary>
-        public new event __CMap_VectorSelectionBeginEventHandler VectorSelectionBegin
+        public event __CMap_VectorSelectionBeginEventHandler VectorSelectionBegin
         {
             add
             {
@@ -968,7 +968,7 @@ namespace NorneTix
         /// <summary>
         /// VectorSelectionFinished uses the same pattern, with its own field in each helper.
         /// </summary>
-        public new event __CMap_VectorSelectionFinishedEventHandler VectorSelectionFinished
+        public event __CMap_VectorSelectionFinishedEventHandler VectorSelectionFinished
         {
             add
             {
@@ -1033,7 +1033,7 @@ namespace NorneTix
         /// VectorUnselected handlers are connected one helper at a time on the shared connection
         /// point.
         /// </summary>
-        public new event __CMap_VectorUnselectedEventHandler VectorUnselected
+        public event __CMap_VectorUnselectedEventHandler VectorUnselected
         {
             add
             {
@@ -1095,7 +1095,7 @@ namespace NorneTix
         /// LoadDataOnFile follows the same pattern; its handlers share the connection point and
         /// lock with every other event.
         /// </summary>
-        public new event __CMap_LoadDataOnFileEventHandler LoadDataOnFile
+        public event __CMap_LoadDataOnFileEventHandler LoadDataOnFile
         {
             add
             {
@@ -1159,7 +1159,7 @@ namespace NorneTix
         /// <summary>
         /// LayerAdded handlers each get a separate helper, advised on the shared connection point.
         /// </summary>
-        public new event __CMap_LayerAddedEventHandler LayerAdded
+        public event __CMap_LayerAddedEventHandler LayerAdded
         {
             add
             {
@@ -1221,7 +1221,7 @@ namespace NorneTix
         /// <summary>
         /// LayerRemoved handlers use the same per-handler connection scheme.
         /// </summary>
-        public new event __CMap_LayerRemovedEventHandler LayerRemoved
+        public event __CMap_LayerRemovedEventHandler LayerRemoved
         {
             add
             {
@@ -1283,7 +1283,7 @@ namespace NorneTix
         /// <summary>
         /// LayersReordered handlers are connected and disconnected like every other event here.
         /// </summary>
-        public new event __CMap_LayersReorderedEventHandler LayersReordered
+        public event __CMap_LayersReorderedEventHandler LayersReordered
         {
             add
             {
@@ -1345,7 +1345,7 @@ namespace NorneTix
         /// LayerFileNotFound handlers each get their own helper and cookie on the shared connection
         /// point.
         /// </summary>
-        public new event __CMap_LayerFileNotFoundEventHandler LayerFileNotFound
+        public event __CMap_LayerFileNotFoundEventHandler LayerFileNotFound
         {
             add
             {
@@ -1407,7 +1407,7 @@ namespace NorneTix
         /// <summary>
         /// LayerDataFileNotFound uses the same pattern with its own helper field.
         /// </summary>
-        public new event __CMap_LayerDataFileNotFoundEventHandler LayerDataFileNotFound
+        public event __CMap_LayerDataFileNotFoundEventHandler LayerDataFileNotFound
         {
             add
             {
@@ -1469,7 +1469,7 @@ namespace NorneTix
         /// <summary>
         /// OverWriteData handlers are connected one helper at a time, like all the events above.
         /// </summary>
-        public new event __CMap_OverWriteDataEventHandler OverWriteData
+        public event __CMap_OverWriteDataEventHandler OverWriteData
         {
             add
             {
