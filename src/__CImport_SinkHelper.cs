@@ -14,19 +14,19 @@ namespace NorneTix
 
 		public int m_dwCookie;
 
-		public void ImportStatus(ref string a, ref short b, ref bool c)
+		public void ImportStatus(ref string msgOperation, ref short percComplete, ref bool Cancel)
 		{
 			if (m_ImportStatusDelegate != null)
 			{
-				m_ImportStatusDelegate(ref a, ref b, ref c);
+				m_ImportStatusDelegate(ref msgOperation, ref percComplete, ref Cancel);
 			}
 		}
 
-		public void ImportError(ref string a, ref string b, ref VBA.VbMsgBoxResult c)
+		public void ImportError(ref string msgOperation, ref string msgError, ref VBA.VbMsgBoxResult usrAction)
 		{
 			if (m_ImportErrorDelegate != null)
 			{
-				m_ImportErrorDelegate(ref a, ref b, ref c);
+				m_ImportErrorDelegate(ref msgOperation, ref msgError, ref usrAction);
 			}
 		}
 

@@ -18,35 +18,35 @@ namespace NorneTix
 
     public int m_dwCookie;
 
-    public void Added(string a, string b)
+    public void Added(string File, string Key)
     {
       if (m_AddedDelegate != null)
       {
-        m_AddedDelegate(a, b);
+        m_AddedDelegate(File, Key);
       }
     }
 
-    public void BeforeRemove(ILayer a, string b, string c)
+    public void BeforeRemove(ILayer Layer, string File, string Key)
     {
       if (m_BeforeRemoveDelegate != null)
       {
-        m_BeforeRemoveDelegate(a, b, c);
+        m_BeforeRemoveDelegate(Layer, File, Key);
       }
     }
 
-    public void Removed(string a, string b)
+    public void Removed(string File, string Key)
     {
       if (m_RemovedDelegate != null)
       {
-        m_RemovedDelegate(a, b);
+        m_RemovedDelegate(File, Key);
       }
     }
 
-    public void FileNotFound(string a, ref string b)
+    public void FileNotFound(string Filename, ref string newFilename)
     {
       if (m_FileNotFoundDelegate != null)
       {
-        m_FileNotFoundDelegate(a, ref b);
+        m_FileNotFoundDelegate(Filename, ref newFilename);
       }
     }
 

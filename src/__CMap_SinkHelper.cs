@@ -52,91 +52,91 @@ namespace NorneTix
 
     public int m_dwCookie;
 
-    public void MapDrawBegin(int a, ref bool b, ref bool c)
+    public void MapDrawBegin(int hDC, ref bool Cancel, ref bool Printing)
     {
       if (m_MapDrawBeginDelegate != null)
       {
-        m_MapDrawBeginDelegate(a, ref b, ref c);
+        m_MapDrawBeginDelegate(hDC, ref Cancel, ref Printing);
       }
     }
 
-    public void MapDrawFinished(int a, ref bool b)
+    public void MapDrawFinished(int hDC, ref bool Printing)
     {
       if (m_MapDrawFinishedDelegate != null)
       {
-        m_MapDrawFinishedDelegate(a, ref b);
+        m_MapDrawFinishedDelegate(hDC, ref Printing);
       }
     }
 
-    public void LayerDrawBegin(int a, int b, bool c, ref bool d)
+    public void LayerDrawBegin(int hDC, int LayerIndex, bool Printing, ref bool Cancel)
     {
       if (m_LayerDrawBeginDelegate != null)
       {
-        m_LayerDrawBeginDelegate(a, b, c, ref d);
+        m_LayerDrawBeginDelegate(hDC, LayerIndex, Printing, ref Cancel);
       }
     }
 
-    public void LayerDrawFinished(int a, int b, bool c, ref bool d)
+    public void LayerDrawFinished(int hDC, int LayerIndex, bool Printing, ref bool Cancel)
     {
       if (m_LayerDrawFinishedDelegate != null)
       {
-        m_LayerDrawFinishedDelegate(a, b, c, ref d);
+        m_LayerDrawFinishedDelegate(hDC, LayerIndex, Printing, ref Cancel);
       }
     }
 
-    public void LayerDrawTileBegin(int a, int b, int c, bool d, ref bool e)
+    public void LayerDrawTileBegin(int hDC, int LayerIndex, int TileIndex, bool Printing, ref bool Cancel)
     {
       if (m_LayerDrawTileBeginDelegate != null)
       {
-        m_LayerDrawTileBeginDelegate(a, b, c, d, ref e);
+        m_LayerDrawTileBeginDelegate(hDC, LayerIndex, TileIndex, Printing, ref Cancel);
       }
     }
 
-    public void LayerDrawTileFinished(int a, int b, int c, bool d, ref bool e)
+    public void LayerDrawTileFinished(int hDC, int LayerIndex, int TileIndex, bool Printing, ref bool Cancel)
     {
       if (m_LayerDrawTileFinishedDelegate != null)
       {
-        m_LayerDrawTileFinishedDelegate(a, b, c, d, ref e);
+        m_LayerDrawTileFinishedDelegate(hDC, LayerIndex, TileIndex, Printing, ref Cancel);
       }
     }
 
-    public void LayerLoadStart(string a, int b, ref bool c)
+    public void LayerLoadStart(string Filename, int TileCount, ref bool Cancel)
     {
       if (m_LayerLoadStartDelegate != null)
       {
-        m_LayerLoadStartDelegate(a, b, ref c);
+        m_LayerLoadStartDelegate(Filename, TileCount, ref Cancel);
       }
     }
 
-    public void LayerLoadProgress(string a, int b, int c, ref bool d)
+    public void LayerLoadProgress(string TileName, int TileIndex, int TileCount, ref bool Cancel)
     {
       if (m_LayerLoadProgressDelegate != null)
       {
-        m_LayerLoadProgressDelegate(a, b, c, ref d);
+        m_LayerLoadProgressDelegate(TileName, TileIndex, TileCount, ref Cancel);
       }
     }
 
-    public void LayerLoadFinish(string a, int b)
+    public void LayerLoadFinish(string Filename, int TileCount)
     {
       if (m_LayerLoadFinishDelegate != null)
       {
-        m_LayerLoadFinishDelegate(a, b);
+        m_LayerLoadFinishDelegate(Filename, TileCount);
       }
     }
 
-    public void MapSettingsApply(ref bool a)
+    public void MapSettingsApply(ref bool MapNeedsRedraw)
     {
       if (m_MapSettingsApplyDelegate != null)
       {
-        m_MapSettingsApplyDelegate(ref a);
+        m_MapSettingsApplyDelegate(ref MapNeedsRedraw);
       }
     }
 
-    public void MapSettingsOK(ref bool a)
+    public void MapSettingsOK(ref bool MapNeedsRedraw)
     {
       if (m_MapSettingsOKDelegate != null)
       {
-        m_MapSettingsOKDelegate(ref a);
+        m_MapSettingsOKDelegate(ref MapNeedsRedraw);
       }
     }
 
@@ -148,35 +148,35 @@ namespace NorneTix
       }
     }
 
-    public void VectorSelectionBegin(int a, int b, int c, string d, string e, ref bool f)
+    public void VectorSelectionBegin(int LayerIndex, int TileIndex, int VectorIndex, string VectorID, string VectorName, ref bool Cancel)
     {
       if (m_VectorSelectionBeginDelegate != null)
       {
-        m_VectorSelectionBeginDelegate(a, b, c, d, e, ref f);
+        m_VectorSelectionBeginDelegate(LayerIndex, TileIndex, VectorIndex, VectorID, VectorName, ref Cancel);
       }
     }
 
-    public void VectorSelectionFinished(int a, int b, int c, string d, string e)
+    public void VectorSelectionFinished(int LayerIndex, int TileIndex, int VectorIndex, string VectorID, string VectorName)
     {
       if (m_VectorSelectionFinishedDelegate != null)
       {
-        m_VectorSelectionFinishedDelegate(a, b, c, d, e);
+        m_VectorSelectionFinishedDelegate(LayerIndex, TileIndex, VectorIndex, VectorID, VectorName);
       }
     }
 
-    public void VectorUnselected(int a, int b, int c, string d, string e)
+    public void VectorUnselected(int LayerIndex, int TileIndex, int VectorIndex, string VectorID, string VectorName)
     {
       if (m_VectorUnselectedDelegate != null)
       {
-        m_VectorUnselectedDelegate(a, b, c, d, e);
+        m_VectorUnselectedDelegate(LayerIndex, TileIndex, VectorIndex, VectorID, VectorName);
       }
     }
 
-    public void LoadDataOnFile(string a, ref int b, ref string c, ref bool d)
+    public void LoadDataOnFile(string DataFile, ref int LayerIndex, ref string LayerFile, ref bool Cancel)
     {
       if (m_LoadDataOnFileDelegate != null)
       {
-        m_LoadDataOnFileDelegate(a, ref b, ref c, ref d);
+        m_LoadDataOnFileDelegate(DataFile, ref LayerIndex, ref LayerFile, ref Cancel);
       }
     }
 
@@ -204,27 +204,27 @@ namespace NorneTix
       }
     }
 
-    public void LayerFileNotFound(string a, ref string b, ref bool c)
+    public void LayerFileNotFound(string Filename, ref string newFilename, ref bool CancelAll)
     {
       if (m_LayerFileNotFoundDelegate != null)
       {
-        m_LayerFileNotFoundDelegate(a, ref b, ref c);
+        m_LayerFileNotFoundDelegate(Filename, ref newFilename, ref CancelAll);
       }
     }
 
-    public void LayerDataFileNotFound(string a, ref string b, ref bool c)
+    public void LayerDataFileNotFound(string Filename, ref string newFilename, ref bool CancelAll)
     {
       if (m_LayerDataFileNotFoundDelegate != null)
       {
-        m_LayerDataFileNotFoundDelegate(a, ref b, ref c);
+        m_LayerDataFileNotFoundDelegate(Filename, ref newFilename, ref CancelAll);
       }
     }
 
-    public void OverWriteData(int a, ref bool b)
+    public void OverWriteData(int LayerIndex, ref bool Cancel)
     {
       if (m_OverWriteDataDelegate != null)
       {
-        m_OverWriteDataDelegate(a, ref b);
+        m_OverWriteDataDelegate(LayerIndex, ref Cancel);
       }
     }
 
