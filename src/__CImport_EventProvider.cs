@@ -37,9 +37,7 @@ namespace NorneTix
         private void Init()
         {
             IConnectionPoint point;
-            Guid guid = new Guid(new byte[] { 
-                0xb1, 0x95, 0x6d, 150, 0x26, 0x9a, 0xdb, 0x45, 0x94, 0x54, 0x23, 0x4b, 50, 0x73, 0x48, 0x18
-             });
+            Guid guid = typeof(__CImport).GUID;
             // Asks the container for the connection point of the event interface that guid
             // identifies.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);

@@ -24,7 +24,7 @@ namespace NorneTix
             IConnectionPoint aCP = null;
             // The identifier of __CLayers, the outgoing interface whose connection point carries
             // every event below.
-            Guid guid = new Guid(new byte[] {73, 188, 252, 175, 83, 84, 119, 70, 150, 157, 144, 2, 53, 204, 254, 248});
+            Guid guid = typeof(__CLayers).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out aCP);
             m_ConnectionPoint = aCP;
             m_aEventSinkHelpers = new ArrayList();

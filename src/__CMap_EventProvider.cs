@@ -51,10 +51,9 @@ namespace NorneTix
         void Init()
         {
             IConnectionPoint aCP = null;
-            // These sixteen bytes form the identifier of the outgoing interface whose connection
-            // point is requested. The one connection point found here carries every event declared
-            // below.
-            Guid guid = new Guid(new byte[] {23, 104, 94, 246, 112, 245, 160, 69, 190, 174, 87, 165, 223, 124, 45, 129});
+            // The identifier of __CMap, the outgoing interface whose connection point is requested.
+            // The one connection point found here carries every event declared below.
+            Guid guid = typeof(__CMap).GUID;
             // The identifier is passed by ref, as the interface signature requires. If the lookup
             // fails, the exception leaves Init before either field changes, and the calling add
             // accessor still releases its lock in its finally block.
