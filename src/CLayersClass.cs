@@ -1,10 +1,8 @@
 namespace NorneTix
 {
     using System;
-    using System.Collections;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
 
     [Guid("0CD55109-3E7C-4D9D-8CBD-A4918341336A"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("NorneTix.__CLayers\0\0"), ComImport]
     public class CLayersClass : _CLayers, CLayers, __CLayers_Event, DraberioMapLibrary3._ILayerLegend, DraberioMapLibrary3._ILayers, DraberioMapLibrary3._ILayer

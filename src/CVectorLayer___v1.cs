@@ -2,8 +2,6 @@ namespace NorneTix
 {
     using DraberioMapLibrary3;
     using System;
-    using System.Collections;
-    using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 

@@ -2,10 +2,7 @@ namespace NorneTix
 {
     using System;
     using System.Collections;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Reflection;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
     using System.Runtime.CompilerServices;
 
     [ComImport()]

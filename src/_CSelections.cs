@@ -1,11 +1,8 @@
 namespace NorneTix
 {
     using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Resources;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using DraberioMapLibrary3;
 
     [ComImport, Guid("41E8899F-25DD-4C8E-B195-86483E69414A"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _CSelections

@@ -1,11 +1,8 @@
 namespace NorneTix
 {
     using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Resources;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using DraberioMapLibrary3;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("966D95B1-9A26-45DB-9454-234B32734818")]
     public interface __CImport

@@ -1,11 +1,6 @@
 namespace NorneTix
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Resources;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using DraberioMapLibrary3;
 
     [ComVisible(false)]
     public delegate void __CImport_ImportStatusEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string msgOperation, [In, Out] ref short percComplete, [In, Out] ref bool Cancel);

@@ -1,7 +1,4 @@
-using System;
 using System.Runtime.InteropServices;
-using System.Collections;
-using System.Reflection;
 namespace NorneTix
 {
 	[ClassInterface(ClassInterfaceType.None)]

@@ -1,8 +1,6 @@
 namespace NorneTix
 {
     using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Resources;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using DraberioMapLibrary3;

@@ -1,5 +1,3 @@
-using DraberioMapLibrary3;
-
 namespace NorneTix
 {
   [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
