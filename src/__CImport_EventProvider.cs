@@ -9,7 +9,6 @@
 namespace NorneTix
 {
     using System;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Collections;

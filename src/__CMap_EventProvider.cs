@@ -9,12 +9,9 @@
  */
 using System;
 
-using Microsoft.Win32;
 using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
-using System.Threading;
-using NorneTix;
 
 namespace NorneTix
 {
